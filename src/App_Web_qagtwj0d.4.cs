@@ -501,18 +501,6 @@ namespace __ASP {
         private FastObjectFactory_app_web_qagtwj0d() {
         }
         
-        private static object Create_ASP_studentmod_admissionnogeneration_aspx() {
-            return new ASP.studentmod_admissionnogeneration_aspx();
-        }
-        
-        private static object Create_ASP_studentmod_addressslip_aspx() {
-            return new ASP.studentmod_addressslip_aspx();
-        }
-        
-        private static object Create_ASP_studentmod_alumni1_aspx() {
-            return new ASP.studentmod_alumni1_aspx();
-        }
-        
         private static object Create_ASP_studentmod_selection_process_aspx() {
             return new ASP.studentmod_selection_process_aspx();
         }

@@ -1,3 +1,5 @@
+using System;
+using System.Data;
 using System.Web;
 using System.Web.Security;
 using System.Web.UI;
@@ -10,11 +12,6 @@ using System.Net.Mime;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Net.NetworkInformation;
-using ExamLoginDetails;
-using Excel = Microsoft.Office.Interop.Excel;
-using Gios.Pdf;
-using GemBox.Spreadsheet;
-using GemBox.Spreadsheet.WebFormControl;
 using QueryStatementClass = Statement;
 
 
@@ -42,5 +39,560 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
     protected System.Web.UI.WebControls.Label Label4;
     protected System.Web.UI.WebControls.DropDownList ddledu;
     protected System.Web.UI.WebControls.Label Label3;
+    protected System.Web.UI.WebControls.TextBox studname;
+    protected System.Web.UI.WebControls.TextBox Txt_amt;
+    protected System.Web.UI.WebControls.TextBox recptNo;
+    protected System.Web.UI.WebControls.TextBox txt_date;
+    protected System.Web.UI.WebControls.DropDownList rbl_rollno;
+    protected System.Web.UI.WebControls.DropDownList ddl_collegebank;
+    protected System.Web.UI.WebControls.DropDownList ddl_semMultiple;
+    protected System.Web.UI.WebControls.RadioButtonList rbl_headerselect;
+    protected System.Web.UI.WebControls.Label lblstaticrollno;
+    protected System.Web.UI.WebControls.Label txt_dept;
+    protected System.Web.UI.WebControls.Label lbltype;
+    protected System.Web.UI.WebControls.RadioButton rdo_multi;
+    protected System.Web.UI.WebControls.Label lbl_alert;
+    protected System.Web.UI.WebControls.GridView grid_Details;
+    protected System.Web.UI.WebControls.CheckBoxList cbl_grpheader;
+    protected System.Web.UI.WebControls.CheckBox challanType;
+    protected System.Web.UI.WebControls.TextBox txt_totnoofstudents;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl Span1;
+    protected System.Web.UI.WebControls.TextBox txt_keyword;
+    protected System.Web.UI.WebControls.Button Button4;
+    protected System.Web.UI.WebControls.Panel paneltemp;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl Span2;
+    protected System.Web.UI.WebControls.TextBox txt_feeconfirm;
+    protected System.Web.UI.WebControls.Button btnfeeconfirm;
+    protected System.Web.UI.WebControls.Panel panelfeeconfirm;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl Span3;
+    protected System.Web.UI.WebControls.TextBox txt_unpaidkeyword;
+    protected System.Web.UI.WebControls.Button btnunpaidconfirm;
+    protected System.Web.UI.WebControls.Panel panelunpaid;
+    protected AjaxControlToolkit.ToolkitScriptManager ToolkitScriptManager1;
+    protected System.Web.UI.WebControls.Label Label28;
+    protected System.Web.UI.HtmlControls.HtmlTableCell td1;
+    protected System.Web.UI.WebControls.Image Image1;
+    protected System.Web.UI.WebControls.Label Label29;
+    protected System.Web.UI.WebControls.Button btnsavek;
+    protected System.Web.UI.WebControls.Button btnsaveexit;
+    protected System.Web.UI.WebControls.Panel Panel23;
+    protected System.Web.UI.WebControls.Label Label1;
+    protected System.Web.UI.WebControls.Panel Panel1;
+    protected System.Web.UI.WebControls.DropDownList ddldegree;
+    protected System.Web.UI.WebControls.Label Label5;
+    protected System.Web.UI.WebControls.DropDownList ddldept;
+    protected System.Web.UI.WebControls.Label Label61;
+    protected System.Web.UI.WebControls.DropDownList DropDownList2;
+    protected System.Web.UI.WebControls.Label Label59;
+    protected System.Web.UI.WebControls.TextBox TextBox2;
+    protected AjaxControlToolkit.CalendarExtender CalendarExtender1;
+    protected System.Web.UI.WebControls.Label Label60;
+    protected System.Web.UI.WebControls.TextBox TextBox3;
+    protected AjaxControlToolkit.CalendarExtender CalendarExtender2;
+    protected System.Web.UI.WebControls.Label lbltop;
+    protected System.Web.UI.WebControls.TextBox txttop;
+    protected AjaxControlToolkit.FilteredTextBoxExtender filtertop;
+    protected System.Web.UI.WebControls.LinkButton linksetting;
+    protected System.Web.UI.WebControls.TextBox TextBox4;
+    protected System.Web.UI.WebControls.TextBox TextBox5;
+    protected System.Web.UI.WebControls.TextBox TextBox6;
+    protected System.Web.UI.WebControls.Button Button1;
+    protected System.Web.UI.WebControls.Label lbl_religion;
+    protected System.Web.UI.WebControls.TextBox txt_religion;
+    protected System.Web.UI.WebControls.CheckBox cb_religion;
+    protected System.Web.UI.WebControls.CheckBoxList cbl_religion;
+    protected System.Web.UI.WebControls.Panel Panel7;
+    protected AjaxControlToolkit.PopupControlExtender PopupControlExtender7;
+    protected System.Web.UI.UpdatePanel UpdatePanel7;
+    protected System.Web.UI.WebControls.Label Label8;
+    protected System.Web.UI.WebControls.TextBox txtBoardUniv;
+    protected System.Web.UI.WebControls.CheckBox cb_BoardUniv;
+    protected System.Web.UI.WebControls.CheckBoxList cbl_BoardUniv;
+    protected System.Web.UI.WebControls.Panel pnlBoardUniv;
+    protected AjaxControlToolkit.PopupControlExtender pceBoardUniv;
+    protected System.Web.UI.WebControls.Label Label9;
+    protected System.Web.UI.WebControls.TextBox txtAttempt;
+    protected System.Web.UI.WebControls.CheckBox cbAttempt;
+    protected System.Web.UI.WebControls.CheckBoxList cblAttempt;
+    protected System.Web.UI.WebControls.Panel pnlAttempt;
+    protected AjaxControlToolkit.PopupControlExtender pceAttempt;
+    protected System.Web.UI.WebControls.Label lbl_comm;
+    protected System.Web.UI.WebControls.TextBox txt_comm;
+    protected System.Web.UI.WebControls.CheckBox cb_comm;
+    protected System.Web.UI.WebControls.CheckBoxList cbl_comm;
+    protected System.Web.UI.WebControls.Panel Panel8;
+    protected AjaxControlToolkit.PopupControlExtender PopupControlExtender8;
+    protected System.Web.UI.UpdatePanel UpdatePanel8;
+    protected System.Web.UI.WebControls.CheckBox cb_voc;
+    protected System.Web.UI.WebControls.LinkButton lnkchirstian;
+    protected System.Web.UI.WebControls.LinkButton lnkbc;
+    protected System.Web.UI.WebControls.LinkButton lnkbcm;
+    protected System.Web.UI.WebControls.LinkButton lnkmbcdnc;
+    protected System.Web.UI.WebControls.LinkButton lnksc;
+    protected System.Web.UI.WebControls.LinkButton lnksca;
+    protected System.Web.UI.WebControls.LinkButton lnkst;
+    protected System.Web.UI.WebControls.LinkButton lnkoc;
+    protected System.Web.UI.WebControls.LinkButton lnkall;
+    protected System.Web.UI.WebControls.LinkButton lnkmng;
+    protected System.Web.UI.WebControls.RadioButton rdbtotalwise;
+    protected System.Web.UI.WebControls.RadioButton rdbsubjectwise;
+    protected System.Web.UI.WebControls.CheckBox cbreport;
+    protected System.Web.UI.WebControls.DropDownList ddlreporttype;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl subdivreport;
+    protected System.Web.UI.WebControls.Panel panel3;
+    protected System.Web.UI.WebControls.Panel panel6;
+    protected System.Web.UI.WebControls.Panel panel4;
+    protected System.Web.UI.WebControls.Button Button10;
+    protected System.Web.UI.WebControls.Label Label7;
+    protected System.Web.UI.WebControls.Button btnadd;
+    protected System.Web.UI.WebControls.DropDownList ddlreason;
+    protected System.Web.UI.WebControls.Button btnminus;
+    protected System.Web.UI.WebControls.Button Button11;
+    protected System.Web.UI.WebControls.TextBox txtadd;
+    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender5;
+    protected System.Web.UI.WebControls.Button btnadd1;
+    protected System.Web.UI.WebControls.Button btnexit1;
+    protected System.Web.UI.WebControls.Panel Panel10;
+    protected System.Web.UI.WebControls.Panel panel9;
+    protected System.Web.UI.WebControls.Button Button12;
+    protected System.Web.UI.WebControls.Label Label62;
+    protected System.Web.UI.WebControls.Button Button13;
+    protected System.Web.UI.WebControls.DropDownList btnrejectreason;
+    protected System.Web.UI.WebControls.Button Button14;
+    protected System.Web.UI.WebControls.Button Button15;
+    protected System.Web.UI.WebControls.Button btnInterested;
+    protected System.Web.UI.WebControls.TextBox TextBox1;
+    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender1;
+    protected System.Web.UI.WebControls.Button Button16;
+    protected System.Web.UI.WebControls.Button Button17;
+    protected System.Web.UI.WebControls.Panel Panel12;
+    protected System.Web.UI.WebControls.Panel panel11;
+    protected System.Web.UI.WebControls.Panel panel2;
+    protected System.Web.UI.WebControls.Button btncancelreport;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl reportnamesapn;
+    protected FarPoint.Web.Spread.FpSpread FpReport;
+    protected System.Web.UI.WebControls.Label lblreporterror;
+    protected System.Web.UI.WebControls.Button btn_printreport;
+    protected System.Web.UI.WebControls.Panel panelsubpopup;
+    protected System.Web.UI.WebControls.Panel panelpopup;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl errorspan;
+    protected System.Web.UI.WebControls.Button popupbtn;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl poperrjs;
+    protected System.Web.UI.WebControls.Label Label10;
+    protected System.Web.UI.WebControls.TextBox txtPrepDate;
+    protected AjaxControlToolkit.CalendarExtender CalendarExtender4;
+    protected System.Web.UI.WebControls.Label Label6;
+    protected System.Web.UI.WebControls.TextBox Txt_callDate;
+    protected AjaxControlToolkit.CalendarExtender CalendarExtender3;
+    protected System.Web.UI.WebControls.Label Label13;
+    protected System.Web.UI.WebControls.DropDownList ddlIntHr;
+    protected System.Web.UI.WebControls.DropDownList ddlIntMin;
+    protected System.Web.UI.WebControls.DropDownList ddlIntMed;
+    protected System.Web.UI.WebControls.Label Label11;
+    protected System.Web.UI.WebControls.TextBox txtVenue;
+    protected System.Web.UI.WebControls.Label Label12;
+    protected System.Web.UI.WebControls.TextBox txtddAmount;
+    protected AjaxControlToolkit.FilteredTextBoxExtender ftTxt;
+    protected System.Web.UI.WebControls.Button Button7;
+    protected System.Web.UI.WebControls.Button Button8;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl Div2;
+    protected ASP.usercontrols_printmaster_ascx Printcontrol;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl contentDiv;
+    protected System.Web.UI.WebControls.Panel Panel5;
+    protected System.Web.UI.WebControls.Label lblvalidation1;
+    protected System.Web.UI.WebControls.Label Label17;
+    protected System.Web.UI.WebControls.Button Button5;
+    protected System.Web.UI.WebControls.Button Button6;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl college_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl degree_Span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl graduation_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl course_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl applicantname_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl lastname_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl dob_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl gender_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl parent_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl relationship_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl occupation_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl mothertongue_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl religion_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl nationality_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl commuity_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl Caste_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl tamilorigin_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl Ex_service_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl Differentlyable_Span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl first_generation_Span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl residancerequired_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl sport_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl Co_Curricular_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl ncccadetspan;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl caddressline1_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl Addressline2_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl Addressline3_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl city_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl state_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl Country_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl Postelcode_Span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl Mobilenumber_Span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl Alternatephone_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl emailid_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl std_ist_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl paddressline1_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl paddressline2_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl paddressline3_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl pcity_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl pstate_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl pcountry_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl ppostelcode_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl pmobilenumber_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl palternatephone_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl peamilid_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl pstdisd_span;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl ugdiv_verification;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl pgdiv_verification;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl ugtotaldiv;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl pgtotaldiv;
     #endregion
+
+    private readonly QueryStatementClass query = new QueryStatementClass();
+
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack)
+        {
+            poperrjs.Visible = false;
+            txtbatch.Text = Convert.ToString(query.Scalar("SELECT MAX(Batch_Year) FROM Applicant"));
+            BindList(ddltype, query.Select("SELECT DISTINCT Course_Type FROM Course ORDER BY Course_Type"), "Course_Type", "Course_Type");
+            foreach (AjaxControlToolkit.TabPanel tab in new[] { tabpanel1, tabpanel2, tabpanel3, tabpanel4, tabpanel5 })
+            {
+                tab.Visible = true;
+            }
+            for (int minute = 0; minute < 60; minute++)
+            {
+                ddlIntMin.Items.Add(minute.ToString("00"));
+            }
+            BindFilterList(cbl_religion, cb_religion, txt_religion, "Religion", "Religion");
+            BindFilterList(cbl_BoardUniv, cb_BoardUniv, txtBoardUniv, "Board", "Board");
+            BindFilterList(cblAttempt, cbAttempt, txtAttempt, "Attempts", "Attempt");
+            BindFilterList(cbl_comm, cb_comm, txt_comm, "Medium", "Medium");
+        }
+    }
+
+    private static void BindList(DropDownList list, DataTable rows, string valueField, string textField)
+    {
+        list.Items.Clear();
+        list.Items.Add(new ListItem("--Select--", "0"));
+        foreach (DataRow row in rows.Rows)
+        {
+            list.Items.Add(new ListItem(Convert.ToString(row[textField]), Convert.ToString(row[valueField])));
+        }
+    }
+
+    private void BindFilterList(CheckBoxList list, CheckBox selectAll, TextBox box, string column, string caption)
+    {
+        list.DataSource = query.Select("SELECT DISTINCT " + column + " AS Item FROM Applicant WHERE " + column + " IS NOT NULL ORDER BY " + column);
+        list.DataTextField = "Item";
+        list.DataValueField = "Item";
+        list.DataBind();
+        selectAll.Checked = true;
+        CheckAll(list, selectAll, box, caption);
+    }
+
+    private static void CheckAll(CheckBoxList list, CheckBox selectAll, TextBox box, string caption)
+    {
+        foreach (ListItem item in list.Items)
+        {
+            item.Selected = selectAll.Checked;
+        }
+        ShowChosen(list, box, caption);
+    }
+
+    private static void CheckOne(CheckBoxList list, CheckBox selectAll, TextBox box, string caption)
+    {
+        int chosen = ShowChosen(list, box, caption);
+        selectAll.Checked = chosen == list.Items.Count;
+    }
+
+    private static int ShowChosen(CheckBoxList list, TextBox box, string caption)
+    {
+        int chosen = 0;
+        foreach (ListItem item in list.Items)
+        {
+            chosen += item.Selected ? 1 : 0;
+        }
+        box.Text = chosen == 0 ? "--Select--" : caption + "(" + chosen + ")";
+        return chosen;
+    }
+
+    protected void ddltype_select(object sender, EventArgs e)
+    {
+        BindList(ddledu, query.Select("SELECT DISTINCT Edu_Level FROM Course WHERE Course_Type = @p0 ORDER BY Edu_Level", ddltype.SelectedValue), "Edu_Level", "Edu_Level");
+        ddledu_SelectedIndexchange(sender, e);
+    }
+
+    protected void ddledu_SelectedIndexchange(object sender, EventArgs e)
+    {
+        BindList(ddldegree, query.Select("SELECT Course_Id, Course_Name FROM Course WHERE Course_Type = @p0 AND Edu_Level = @p1 ORDER BY Course_Name", ddltype.SelectedValue, ddledu.SelectedValue), "Course_Id", "Course_Name");
+        ddldegreeselected(sender, e);
+    }
+
+    protected void ddldegreeselected(object sender, EventArgs e)
+    {
+        BindList(ddldept, query.Select("SELECT g.Degree_Code, d.Dept_Name FROM Degree g JOIN Department d ON d.Dept_Code = g.Dept_Code WHERE g.Course_Id = @p0 ORDER BY d.Dept_Name", ddldegree.SelectedValue), "Degree_Code", "Dept_Name");
+        ddldept_Change(sender, e);
+    }
+
+    protected void ddldept_Change(object sender, EventArgs e)
+    {
+        Informationtable.Visible = ddldept.SelectedValue != "0";
+        Label66.Visible = Label67.Visible = Label68.Visible = Label69.Visible = Informationtable.Visible;
+        if (Informationtable.Visible)
+        {
+            int seats = Convert.ToInt32(query.Scalar("SELECT No_Of_Seats FROM Degree WHERE Degree_Code = @p0", ddldept.SelectedValue));
+            int admitted = Convert.ToInt32(query.Scalar("SELECT COUNT(*) FROM Applicant WHERE Degree_Code = @p0 AND Batch_Year = @p1 AND Status IN (3, 4)", ddldept.SelectedValue, txtbatch.Text));
+            Label68.Text = seats.ToString();
+            Label69.Text = (seats - admitted).ToString();
+        }
+    }
+
+    protected void cb_religion_checkedchange(object sender, EventArgs e)
+    {
+        CheckAll(cbl_religion, cb_religion, txt_religion, "Religion");
+    }
+
+    protected void cbl_religion_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        CheckOne(cbl_religion, cb_religion, txt_religion, "Religion");
+    }
+
+    protected void cb_BoardUniv_checkedchange(object sender, EventArgs e)
+    {
+        CheckAll(cbl_BoardUniv, cb_BoardUniv, txtBoardUniv, "Board");
+    }
+
+    protected void cbl_BoardUniv_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        CheckOne(cbl_BoardUniv, cb_BoardUniv, txtBoardUniv, "Board");
+    }
+
+    protected void cbAttempt_checkedchange(object sender, EventArgs e)
+    {
+        CheckAll(cblAttempt, cbAttempt, txtAttempt, "Attempt");
+    }
+
+    protected void cblAttempt_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        CheckOne(cblAttempt, cbAttempt, txtAttempt, "Attempt");
+    }
+
+    protected void cb_comm_checkedchange(object sender, EventArgs e)
+    {
+        CheckAll(cbl_comm, cb_comm, txt_comm, "Medium");
+    }
+
+    protected void cbl_comm_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        CheckOne(cbl_comm, cb_comm, txt_comm, "Medium");
+    }
+
+    protected void All_Clcik(object sender, EventArgs e)
+    {
+    }
+
+    protected void Button1_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void Cancel_clcik(object sender, EventArgs e)
+    {
+    }
+
+    protected void Interested_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void Okay_clcik(object sender, EventArgs e)
+    {
+    }
+
+    protected void bc_Clcik(object sender, EventArgs e)
+    {
+    }
+
+    protected void bcm_Clcik(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_confirm_clcik(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_printreport_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnadd1_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnadd1ret_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnadd_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnaddrejt_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnadmit_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btncancelreport_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnexit1_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnexit1rejt_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnfeeconfirm_clcik(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnminus_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnminusrejt_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnpopup_clcik(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnrct_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnreason_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnrjt_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnunpaidconfirm_clcik(object sender, EventArgs e)
+    {
+    }
+
+    protected void bttnsaveexitclick(object sender, EventArgs e)
+    {
+    }
+
+    protected void bttnsavekclick(object sender, EventArgs e)
+    {
+    }
+
+    protected void chirstian_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void lnkmng_Clcik(object sender, EventArgs e)
+    {
+    }
+
+    protected void mbc_Clcik(object sender, EventArgs e)
+    {
+    }
+
+    protected void oc_Clcik(object sender, EventArgs e)
+    {
+    }
+
+    protected void sc_Clcik(object sender, EventArgs e)
+    {
+    }
+
+    protected void sca_Clcik(object sender, EventArgs e)
+    {
+    }
+
+    protected void st_Clcik(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_calltr_click2(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnappclick(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnappclick1(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnappclick2(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnappreject(object sender, EventArgs e)
+    {
+    }
+
+    protected void TabContainer1_ActiveTabChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbreport_Change(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddlreportype_Change(object sender, EventArgs e)
+    {
+    }
+
+    protected void grid_Details_DataBound(object sender, EventArgs e)
+    {
+    }
+
+    protected void Checkselect_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void FpSpread1_command(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
+    {
+    }
+
+    protected void FpSpread2_command(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
+    {
+    }
+
+    protected void FpSpread3_command(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
+    {
+    }
+
+    protected void FpSpread4_command(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
+    {
+    }
+
+    protected void spreadFeeConfirm_command(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
+    {
+    }
+
+    protected void grid_Details_OnRowDataBound(object sender, GridViewRowEventArgs e)
+    {
+    }
 }

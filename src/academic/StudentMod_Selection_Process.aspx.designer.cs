@@ -1,18 +1,4 @@
-namespace ASP {
-    using System.Web.UI;
-    using System.Web.UI.HtmlControls;
-    using System.Web.UI.WebControls;
-    
-    
-    /// <summary>
-    /// studentmod_selection_process_aspx 的自動產生類別。
-    /// </summary>
-    /// <remarks>
-    /// 自動產生之欄位。
-    /// 若要進行修改，請將宣告從 
-    /// 設計器檔案移動至程式碼後置檔案。
-    /// </remarks>
-    public partial class studentmod_selection_process_aspx : global::StudentMod_Selection_Process, global::System.Web.IHttpHandler {
+public partial class StudentMod_Selection_Process {
         
         /// <summary>
         /// management 控制項。
@@ -247,6 +233,23 @@ namespace ASP {
         /// 若要進行修改，請將欄位宣告從設計工具檔案移到程式碼後置檔案。
         /// </remarks>
         protected global::System.Web.UI.WebControls.Button Button9;
+}
+
+namespace ASP {
+    using System.Web.UI;
+    using System.Web.UI.HtmlControls;
+    using System.Web.UI.WebControls;
+    
+    
+    /// <summary>
+    /// studentmod_selection_process_aspx 的自動產生類別。
+    /// </summary>
+    /// <remarks>
+    /// 自動產生之欄位。
+    /// 若要進行修改，請將宣告從 
+    /// 設計器檔案移動至程式碼後置檔案。
+    /// </remarks>
+    public partial class studentmod_selection_process_aspx : global::StudentMod_Selection_Process, global::System.Web.IHttpHandler {
         
         private LinkButton __BuildControlmanagement() {
             LinkButton link = new LinkButton();
@@ -751,6 +754,46 @@ namespace ASP {
             button.Visible = false;
             button.Click += new global::System.EventHandler(btnappreject);
             return button;
+        }
+        
+        private Label __BuildControllblvalidation1() {
+            Label label = new Label();
+            lblvalidation1 = label;
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "lblvalidation1";
+            label.Text = "";
+            label.Font.Bold = true;
+            label.Font.Names = new string[] { "Book Antiqua" };
+            label.Font.Size = FontUnit.Medium;
+            label.ForeColor = global::System.Drawing.Color.Red;
+            return label;
+        }
+        
+        private Panel __BuildControlPanel5() {
+            Panel panel = new Panel();
+            Panel5 = panel;
+            panel.ApplyStyleSheetSkin(this);
+            panel.ID = "Panel5";
+            IParserAccessor parser = panel;
+            parser.AddParsedSubObject(new LiteralControl("\r\n                "));
+            parser.AddParsedSubObject(__BuildControlPanel1());
+            parser.AddParsedSubObject(new LiteralControl("\r\n                <br />\r\n                "));
+            parser.AddParsedSubObject(__BuildControlfirsttable());
+            parser.AddParsedSubObject(new LiteralControl("\r\n                "));
+            parser.AddParsedSubObject(__BuildControlInformationtable());
+            parser.AddParsedSubObject(new LiteralControl("\r\n                <table>\r\n                    <tr>"));
+            Control[] row = new Control[] {
+                __BuildControllblnew(), __BuildControllblnew1(), __BuildControllblnew2(), __BuildControlckbx(), __BuildControlbtnapprove(),
+                __BuildControlbtn_calltr(), __BuildControlButton2(), __BuildControlButton3(), __BuildControlButton9(), __BuildControllblvalidation1() };
+            foreach (Control control in row) {
+                parser.AddParsedSubObject(new LiteralControl("\r\n                        <td>\r\n                            "));
+                parser.AddParsedSubObject(control);
+                parser.AddParsedSubObject(new LiteralControl("\r\n                        </td>"));
+            }
+            parser.AddParsedSubObject(new LiteralControl("\r\n                    </tr>\r\n                </table>\r\n                "));
+            parser.AddParsedSubObject(__BuildControlTabContainer1());
+            parser.AddParsedSubObject(new LiteralControl("\r\n            "));
+            return panel;
         }
     }
 }

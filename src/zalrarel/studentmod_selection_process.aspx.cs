@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;

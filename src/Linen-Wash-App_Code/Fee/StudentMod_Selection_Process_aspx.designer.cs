@@ -30,11 +30,7 @@ namespace ASP {
         private System.Web.UI.WebControls.TemplateField __BuildControl__control73() {
             System.Web.UI.WebControls.TemplateField @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TemplateField();
-            System.Web.UI.CompiledBindableTemplateBuilder @__tb;
-            @__ctrl.ItemTemplate = @__tb = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control74), null);
-            @__tb.BindingContainerType = typeof(object);
-            @__tb.VirtualPath = null;
-            @__tb.ContainsDataBoundControls = false;
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control74), null);
             @__ctrl.HeaderText = "Excess";
             @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
@@ -79,11 +75,7 @@ namespace ASP {
         private System.Web.UI.WebControls.TemplateField __BuildControl__control76() {
             System.Web.UI.WebControls.TemplateField @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TemplateField();
-            System.Web.UI.CompiledBindableTemplateBuilder @__tb;
-            @__ctrl.ItemTemplate = @__tb = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control77), null);
-            @__tb.BindingContainerType = typeof(object);
-            @__tb.VirtualPath = null;
-            @__tb.ContainsDataBoundControls = false;
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control77), null);
             @__ctrl.HeaderText = "Scholarship";
             @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
@@ -128,11 +120,7 @@ namespace ASP {
         private System.Web.UI.WebControls.TemplateField __BuildControl__control79() {
             System.Web.UI.WebControls.TemplateField @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TemplateField();
-            System.Web.UI.CompiledBindableTemplateBuilder @__tb;
-            @__ctrl.ItemTemplate = @__tb = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control80), null);
-            @__tb.BindingContainerType = typeof(object);
-            @__tb.VirtualPath = null;
-            @__tb.ContainsDataBoundControls = false;
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control80), null);
             @__ctrl.HeaderText = "Caution Deposit";
             @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;

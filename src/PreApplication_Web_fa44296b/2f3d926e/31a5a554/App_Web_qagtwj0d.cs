@@ -608,5 +608,314 @@ namespace ASP {
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "");
             return @__ctrl;
         }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Label __BuildControlLabel17() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.Label17 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Label17";
+            @__ctrl.Text = "Student Details";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Large;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Button __BuildControlButton5() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.Button5 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Button5";
+            @__ctrl.Text = "X";
+            @__ctrl.ForeColor = System.Drawing.Color.Black;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "top: 0px; left: 955px; position: absolute; height: 26px; border-width: 0;\r\n" +
+                    "                            background-color: mediumaquamarine; width: 25px;");
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Microsoft Sans Serif"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.OnClientClick = "return hideclick();";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Button __BuildControlButton6() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.Button6 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Button6";
+            @__ctrl.Text = "Print";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.CssClass = "btnapprove1";
+            @__ctrl.OnClientClick = "window.print(); return false;";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildDetailControl(string tagName, string id) {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl(tagName);
+            @__ctrl.ID = id;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlcollege_span() {
+            return this.college_span = this.__BuildDetailControl("span", "college_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldegree_Span() {
+            return this.degree_Span = this.__BuildDetailControl("span", "degree_Span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlgraduation_span() {
+            return this.graduation_span = this.__BuildDetailControl("span", "graduation_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlcourse_span() {
+            return this.course_span = this.__BuildDetailControl("span", "course_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlapplicantname_span() {
+            return this.applicantname_span = this.__BuildDetailControl("span", "applicantname_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControllastname_span() {
+            return this.lastname_span = this.__BuildDetailControl("span", "lastname_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldob_span() {
+            return this.dob_span = this.__BuildDetailControl("span", "dob_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlgender_span() {
+            return this.gender_span = this.__BuildDetailControl("span", "gender_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlparent_span() {
+            return this.parent_span = this.__BuildDetailControl("span", "parent_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlrelationship_span() {
+            return this.relationship_span = this.__BuildDetailControl("span", "relationship_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControloccupation_span() {
+            return this.occupation_span = this.__BuildDetailControl("span", "occupation_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlmothertongue_span() {
+            return this.mothertongue_span = this.__BuildDetailControl("span", "mothertongue_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlreligion_span() {
+            return this.religion_span = this.__BuildDetailControl("span", "religion_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlnationality_span() {
+            return this.nationality_span = this.__BuildDetailControl("span", "nationality_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlcommuity_span() {
+            return this.commuity_span = this.__BuildDetailControl("span", "commuity_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlCaste_span() {
+            return this.Caste_span = this.__BuildDetailControl("span", "Caste_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControltamilorigin_span() {
+            return this.tamilorigin_span = this.__BuildDetailControl("span", "tamilorigin_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlEx_service_span() {
+            return this.Ex_service_span = this.__BuildDetailControl("span", "Ex_service_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlDifferentlyable_Span() {
+            return this.Differentlyable_Span = this.__BuildDetailControl("span", "Differentlyable_Span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlfirst_generation_Span() {
+            return this.first_generation_Span = this.__BuildDetailControl("span", "first_generation_Span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlresidancerequired_span() {
+            return this.residancerequired_span = this.__BuildDetailControl("span", "residancerequired_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlsport_span() {
+            return this.sport_span = this.__BuildDetailControl("span", "sport_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlCo_Curricular_span() {
+            return this.Co_Curricular_span = this.__BuildDetailControl("span", "Co_Curricular_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlncccadetspan() {
+            return this.ncccadetspan = this.__BuildDetailControl("span", "ncccadetspan");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlcaddressline1_span() {
+            return this.caddressline1_span = this.__BuildDetailControl("span", "caddressline1_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlAddressline2_span() {
+            return this.Addressline2_span = this.__BuildDetailControl("span", "Addressline2_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlAddressline3_span() {
+            return this.Addressline3_span = this.__BuildDetailControl("span", "Addressline3_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlcity_span() {
+            return this.city_span = this.__BuildDetailControl("span", "city_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlstate_span() {
+            return this.state_span = this.__BuildDetailControl("span", "state_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlCountry_span() {
+            return this.Country_span = this.__BuildDetailControl("span", "Country_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlPostelcode_Span() {
+            return this.Postelcode_Span = this.__BuildDetailControl("span", "Postelcode_Span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlMobilenumber_Span() {
+            return this.Mobilenumber_Span = this.__BuildDetailControl("span", "Mobilenumber_Span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlAlternatephone_span() {
+            return this.Alternatephone_span = this.__BuildDetailControl("span", "Alternatephone_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlemailid_span() {
+            return this.emailid_span = this.__BuildDetailControl("span", "emailid_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlstd_ist_span() {
+            return this.std_ist_span = this.__BuildDetailControl("span", "std_ist_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlpaddressline1_span() {
+            return this.paddressline1_span = this.__BuildDetailControl("span", "paddressline1_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlpaddressline2_span() {
+            return this.paddressline2_span = this.__BuildDetailControl("span", "paddressline2_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlpaddressline3_span() {
+            return this.paddressline3_span = this.__BuildDetailControl("span", "paddressline3_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlpcity_span() {
+            return this.pcity_span = this.__BuildDetailControl("span", "pcity_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlpstate_span() {
+            return this.pstate_span = this.__BuildDetailControl("span", "pstate_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlpcountry_span() {
+            return this.pcountry_span = this.__BuildDetailControl("span", "pcountry_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlppostelcode_span() {
+            return this.ppostelcode_span = this.__BuildDetailControl("span", "ppostelcode_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlpmobilenumber_span() {
+            return this.pmobilenumber_span = this.__BuildDetailControl("span", "pmobilenumber_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlpalternatephone_span() {
+            return this.palternatephone_span = this.__BuildDetailControl("span", "palternatephone_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlpeamilid_span() {
+            return this.peamilid_span = this.__BuildDetailControl("span", "peamilid_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlpstdisd_span() {
+            return this.pstdisd_span = this.__BuildDetailControl("span", "pstdisd_span");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlugdiv_verification() {
+            return this.ugdiv_verification = this.__BuildDetailControl("div", "ugdiv_verification");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlpgdiv_verification() {
+            return this.pgdiv_verification = this.__BuildDetailControl("div", "pgdiv_verification");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlugtotaldiv() {
+            return this.ugtotaldiv = this.__BuildDetailControl("div", "ugtotaldiv");
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlpgtotaldiv() {
+            return this.pgtotaldiv = this.__BuildDetailControl("div", "pgtotaldiv");
+        }
     }
 }
