@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
+using FarPoint.Web.Spread;
 using System.Web;
 using System.Web.Security;
 using System.Web.UI;
@@ -345,10 +348,11 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
 
     protected void ddldept_Change(object sender, EventArgs e)
     {
-        Informationtable.Visible = ddldept.SelectedValue != "0";
-        Label66.Visible = Label67.Visible = Label68.Visible = Label69.Visible = Informationtable.Visible;
-        if (Informationtable.Visible)
+        bool chosen = ddldept.SelectedValue != "0";
+        Label66.Visible = Label67.Visible = Label68.Visible = Label69.Visible = chosen;
+        if (chosen)
         {
+            Informationtable.Visible = true;
             int seats = Convert.ToInt32(query.Scalar("SELECT No_Of_Seats FROM Degree WHERE Degree_Code = @p0", ddldept.SelectedValue));
             int admitted = Convert.ToInt32(query.Scalar("SELECT COUNT(*) FROM Applicant WHERE Degree_Code = @p0 AND Batch_Year = @p1 AND Status IN (3, 4)", ddldept.SelectedValue, txtbatch.Text));
             Label68.Text = seats.ToString();
@@ -396,12 +400,278 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
         CheckOne(cbl_comm, cb_comm, txt_comm, "Medium");
     }
 
-    protected void All_Clcik(object sender, EventArgs e)
+    private static readonly string[] StageNames = { "Applied", "ShortListed", "Recommended", "Admitted" };
+
+    private FpSpread[] Spreads
     {
+        get { return new[] { FpSpread3, FpSpread1, FpSpread2, FpSpread4, spreadFeeConfirm }; }
+    }
+
+    private FpSpread ActiveSpread
+    {
+        get { return Spreads[TabContainer1.ActiveTabIndex]; }
+    }
+
+    private string Community
+    {
+        get { return Convert.ToString(ViewState["Community"]); }
+        set { ViewState["Community"] = value; }
     }
 
     protected void Button1_Click(object sender, EventArgs e)
     {
+        LoadActiveList();
+    }
+
+    protected void TabContainer1_ActiveTabChanged(object sender, EventArgs e)
+    {
+        LoadActiveList();
+    }
+
+    protected void chirstian_Click(object sender, EventArgs e)
+    {
+        ChooseCommunity("Christian");
+    }
+
+    protected void bc_Clcik(object sender, EventArgs e)
+    {
+        ChooseCommunity("BC");
+    }
+
+    protected void bcm_Clcik(object sender, EventArgs e)
+    {
+        ChooseCommunity("BCM");
+    }
+
+    protected void mbc_Clcik(object sender, EventArgs e)
+    {
+        ChooseCommunity("MBC");
+    }
+
+    protected void sc_Clcik(object sender, EventArgs e)
+    {
+        ChooseCommunity("SC");
+    }
+
+    protected void sca_Clcik(object sender, EventArgs e)
+    {
+        ChooseCommunity("SCA");
+    }
+
+    protected void st_Clcik(object sender, EventArgs e)
+    {
+        ChooseCommunity("ST");
+    }
+
+    protected void oc_Clcik(object sender, EventArgs e)
+    {
+        ChooseCommunity("OC");
+    }
+
+    protected void All_Clcik(object sender, EventArgs e)
+    {
+        ChooseCommunity("");
+    }
+
+    protected void lnkmng_Clcik(object sender, EventArgs e)
+    {
+        ChooseCommunity("Management");
+    }
+
+    private void ChooseCommunity(string community)
+    {
+        Community = community;
+        LoadActiveList();
+    }
+
+    protected void Checkselect_CheckedChanged(object sender, EventArgs e)
+    {
+        SheetView sheet = ActiveSpread.Sheets[0];
+        for (int row = 0; row < sheet.RowCount; row++)
+        {
+            sheet.Cells[row, 1].Value = ckbx.Checked;
+        }
+    }
+
+    protected void btnpopup_clcik(object sender, EventArgs e)
+    {
+        poperrjs.Visible = false;
+    }
+
+    private void ShowMessage(string message)
+    {
+        errorspan.InnerHtml = HttpUtility.HtmlEncode(message);
+        poperrjs.Visible = true;
+    }
+
+    private string FilterSql(List<object> args)
+    {
+        if (ddldegree.SelectedValue == "0")
+        {
+            throw new ArgumentException("Select the Degree");
+        }
+        string sql = " FROM Applicant a JOIN Degree g ON g.Degree_Code = a.Degree_Code JOIN Course c ON c.Course_Id = g.Course_Id"
+            + " JOIN Department d ON d.Dept_Code = g.Dept_Code WHERE g.Course_Id = " + Arg(args, ddldegree.SelectedValue)
+            + " AND a.Batch_Year = " + Arg(args, txtbatch.Text);
+        if (ddldept.SelectedValue != "0")
+        {
+            sql += " AND a.Degree_Code = " + Arg(args, ddldept.SelectedValue);
+        }
+        sql += InChosen("a.Religion", cbl_religion, args) + InChosen("a.Board", cbl_BoardUniv, args)
+            + InChosen("a.Attempts", cblAttempt, args) + InChosen("a.Medium", cbl_comm, args);
+        if (TextBox2.Text.Trim() != "")
+        {
+            sql += " AND a.Date_Applied >= " + Arg(args, ReadDate(TextBox2.Text));
+        }
+        if (TextBox3.Text.Trim() != "")
+        {
+            sql += " AND a.Date_Applied <= " + Arg(args, ReadDate(TextBox3.Text));
+        }
+        sql += Contains("a.Stud_Name", TextBox4, args) + Contains("a.C_Mobile", TextBox5, args) + Contains("a.App_FormNo", TextBox6, args);
+        if (cb_voc.Checked)
+        {
+            sql += " AND a.Vocational = 1";
+        }
+        if (Community == "Christian")
+        {
+            sql += " AND a.Religion = 'Christian'";
+        }
+        else if (Community == "Management")
+        {
+            sql += " AND a.Seat_Type = 'Management'";
+        }
+        else if (Community == "MBC")
+        {
+            sql += " AND a.Community IN ('MBC', 'DNC')";
+        }
+        else if (Community != "")
+        {
+            sql += " AND a.Community = " + Arg(args, Community);
+        }
+        return sql;
+    }
+
+    private static string Arg(List<object> args, object value)
+    {
+        args.Add(value);
+        return "@p" + (args.Count - 1);
+    }
+
+    private static string InChosen(string column, CheckBoxList list, List<object> args)
+    {
+        List<string> chosen = new List<string>();
+        foreach (ListItem item in list.Items)
+        {
+            if (item.Selected)
+            {
+                chosen.Add(Arg(args, item.Value));
+            }
+        }
+        return chosen.Count == 0 ? " AND 1 = 0" : " AND " + column + " IN (" + string.Join(", ", chosen) + ")";
+    }
+
+    private static string Contains(string column, TextBox box, List<object> args)
+    {
+        return box.Text.Trim() == "" ? "" : " AND " + column + " LIKE " + Arg(args, "%" + box.Text.Trim() + "%");
+    }
+
+    private static string ReadDate(string text)
+    {
+        DateTime date;
+        if (!DateTime.TryParseExact(text.Trim(), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
+        {
+            throw new ArgumentException("Enter the date as dd/MM/yyyy");
+        }
+        return date.ToString("yyyy-MM-dd");
+    }
+
+    private DataTable Applicants(int status, List<object> args, string filter)
+    {
+        DataTable rows = query.Select("SELECT a.*, c.Course_Name, c.Edu_Level, d.Dept_Name" + filter + " AND a.Status = " + Arg(args, status)
+            + (rdbtotalwise.Checked ? " ORDER BY a.Total_Marks DESC" : " ORDER BY a.App_FormNo"), args.ToArray());
+        int top;
+        if (txttop.Text.Trim() != "")
+        {
+            if (!int.TryParse(txttop.Text.Trim(), out top))
+            {
+                throw new ArgumentException("Enter a number for Top");
+            }
+            while (rows.Rows.Count > top)
+            {
+                rows.Rows.RemoveAt(rows.Rows.Count - 1);
+            }
+        }
+        return rows;
+    }
+
+    private void LoadActiveList()
+    {
+        int tab = TabContainer1.ActiveTabIndex;
+        DataTable rows;
+        List<object> args = new List<object>();
+        try
+        {
+            string filter = FilterSql(args);
+            rows = Applicants(tab, new List<object>(args), filter);
+            Label[] counts = { lbltotalcount, lbltotalcount1, lbltotalcount2, lbltotalcount3 };
+            for (int stage = 0; stage < counts.Length; stage++)
+            {
+                List<object> countArgs = new List<object>(args);
+                counts[stage].Text = StageNames[stage] + " : " + query.Scalar("SELECT COUNT(*)" + filter + " AND a.Status = " + Arg(countArgs, stage), countArgs.ToArray());
+                counts[stage].Visible = true;
+            }
+        }
+        catch (ArgumentException error)
+        {
+            ShowMessage(error.Message);
+            return;
+        }
+        foreach (FpSpread spread in Spreads)
+        {
+            spread.Visible = false;
+        }
+        FillSpread(ActiveSpread, rows, tab);
+        ActiveSpread.Visible = rows.Rows.Count > 0;
+        lblmg.Text = "No Records Found";
+        lblmg.Visible = rows.Rows.Count == 0;
+        Informationtable.Visible = subdivreport.Visible = lnkall.Visible = lnkmng.Visible = true;
+        ckbx.Checked = false;
+        ckbx.Visible = Button9.Visible = tab < 3;
+        btnapprove.Visible = tab == 0;
+        btn_calltr.Visible = Button2.Visible = tab == 1;
+        Button3.Visible = tab == 2;
+    }
+
+    private static void FillSpread(FpSpread spread, DataTable rows, int tab)
+    {
+        List<string> headers = new List<string> { "S.No", "Select", "App No", "Name", "Degree - Dept", "Community", "Total Marks", "Mobile", "View" };
+        SheetView sheet = spread.Sheets[0];
+        sheet.RowCount = 0;
+        sheet.ColumnCount = headers.Count;
+        sheet.RowCount = rows.Rows.Count;
+        for (int column = 0; column < headers.Count; column++)
+        {
+            sheet.ColumnHeader.Cells[0, column].Text = headers[column];
+        }
+        sheet.Columns[1].Visible = tab < 3;
+        for (int row = 0; row < rows.Rows.Count; row++)
+        {
+            DataRow applicant = rows.Rows[row];
+            string[] texts =
+            {
+                (row + 1).ToString(), "", Convert.ToString(applicant["App_FormNo"]), Convert.ToString(applicant["Stud_Name"]),
+                applicant["Course_Name"] + " - " + applicant["Dept_Name"], Convert.ToString(applicant["Community"]),
+                Convert.ToString(applicant["Total_Marks"]), Convert.ToString(applicant["C_Mobile"]), ""
+            };
+            for (int column = 0; column < texts.Length; column++)
+            {
+                sheet.Cells[row, column].Text = texts[column];
+            }
+            sheet.Cells[row, 1].CellType = new CheckBoxCellType();
+            sheet.Cells[row, 1].Value = false;
+            sheet.Cells[row, 2].Tag = applicant["App_No"];
+            sheet.Cells[row, 8].CellType = new ButtonCellType("View", "View");
+        }
     }
 
     protected void Cancel_clcik(object sender, EventArgs e)
@@ -413,14 +683,6 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
     }
 
     protected void Okay_clcik(object sender, EventArgs e)
-    {
-    }
-
-    protected void bc_Clcik(object sender, EventArgs e)
-    {
-    }
-
-    protected void bcm_Clcik(object sender, EventArgs e)
     {
     }
 
@@ -476,10 +738,6 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
     {
     }
 
-    protected void btnpopup_clcik(object sender, EventArgs e)
-    {
-    }
-
     protected void btnrct_Click(object sender, EventArgs e)
     {
     }
@@ -504,34 +762,6 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
     {
     }
 
-    protected void chirstian_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void lnkmng_Clcik(object sender, EventArgs e)
-    {
-    }
-
-    protected void mbc_Clcik(object sender, EventArgs e)
-    {
-    }
-
-    protected void oc_Clcik(object sender, EventArgs e)
-    {
-    }
-
-    protected void sc_Clcik(object sender, EventArgs e)
-    {
-    }
-
-    protected void sca_Clcik(object sender, EventArgs e)
-    {
-    }
-
-    protected void st_Clcik(object sender, EventArgs e)
-    {
-    }
-
     protected void btn_calltr_click2(object sender, EventArgs e)
     {
     }
@@ -552,10 +782,6 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
     {
     }
 
-    protected void TabContainer1_ActiveTabChanged(object sender, EventArgs e)
-    {
-    }
-
     protected void cbreport_Change(object sender, EventArgs e)
     {
     }
@@ -565,10 +791,6 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
     }
 
     protected void grid_Details_DataBound(object sender, EventArgs e)
-    {
-    }
-
-    protected void Checkselect_CheckedChanged(object sender, EventArgs e)
     {
     }
 

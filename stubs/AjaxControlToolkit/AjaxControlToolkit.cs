@@ -96,6 +96,10 @@ namespace AjaxControlToolkit
 
     public class TabPanel : WebControl
     {
+        public TabPanel() : base(HtmlTextWriterTag.Div)
+        {
+        }
+
         public string HeaderText { get; set; }
 
         [TemplateContainer(typeof(TabPanel))]
@@ -113,6 +117,10 @@ namespace AjaxControlToolkit
 
     public class TabContainer : WebControl, IPostBackEventHandler
     {
+        public TabContainer() : base(HtmlTextWriterTag.Div)
+        {
+        }
+
         public event EventHandler ActiveTabChanged;
 
         public bool AutoPostBack { get; set; }

@@ -98,7 +98,7 @@ namespace SelectionProcess.Tests
 
         public string Spread(string id)
         {
-            return Regex.Match(Html, "<table id=\"ctl00_MainContent_" + id + "\".*?</table>", RegexOptions.Singleline).Value;
+            return Regex.Match(Html, "<table[^>]*id=\"ctl00_MainContent_" + id + "\".*?</table>", RegexOptions.Singleline).Value;
         }
 
         public List<List<string>> Rows(string id)
