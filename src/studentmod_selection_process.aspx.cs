@@ -275,6 +275,7 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
             {
                 ddlIntMin.Items.Add(minute.ToString("00"));
             }
+            BindReasons();
             BindFilterList(cbl_religion, cb_religion, txt_religion, "Religion", "Religion");
             BindFilterList(cbl_BoardUniv, cb_BoardUniv, txtBoardUniv, "Board", "Board");
             BindFilterList(cblAttempt, cbAttempt, txtAttempt, "Attempts", "Attempt");
@@ -674,11 +675,217 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
         }
     }
 
-    protected void Cancel_clcik(object sender, EventArgs e)
+    private string[] ChosenApplicants
     {
+        get { return Convert.ToString(ViewState["Chosen"]).Split(','); }
+    }
+
+    private bool ChooseTicked()
+    {
+        List<string> ticked = new List<string>();
+        SheetView sheet = ActiveSpread.Sheets[0];
+        for (int row = 0; row < sheet.RowCount; row++)
+        {
+            if (Convert.ToBoolean(sheet.Cells[row, 1].Value))
+            {
+                ticked.Add(Convert.ToString(sheet.Cells[row, 2].Tag));
+            }
+        }
+        if (ticked.Count == 0)
+        {
+            ShowMessage("Select at least one applicant");
+            return false;
+        }
+        ViewState["Chosen"] = string.Join(",", ticked);
+        return true;
+    }
+
+    private void SetStatus(int status, string reason)
+    {
+        foreach (string appNo in ChosenApplicants)
+        {
+            query.Execute("UPDATE Applicant SET Status = @p0, Reason = COALESCE(@p1, Reason) WHERE App_No = @p2", status, reason, appNo);
+        }
+        LoadActiveList();
+    }
+
+    protected void btnappclick(object sender, EventArgs e)
+    {
+        AskMove(1, "ShortList");
+    }
+
+    protected void btnappclick1(object sender, EventArgs e)
+    {
+        AskMove(2, "Recommend");
+    }
+
+    private void AskMove(int status, string stage)
+    {
+        if (ChooseTicked())
+        {
+            ViewState["MoveTo"] = status;
+            Label29.Text = "Move " + ChosenApplicants.Length + " applicant(s) to " + stage + "?";
+            Panel23.Visible = true;
+        }
+    }
+
+    protected void bttnsavekclick(object sender, EventArgs e)
+    {
+        Panel23.Visible = false;
+        SetStatus((int)ViewState["MoveTo"], null);
+    }
+
+    protected void bttnsaveexitclick(object sender, EventArgs e)
+    {
+        Panel23.Visible = false;
+    }
+
+    private void BindReasons()
+    {
+        BindList(ddlreason, query.Select("SELECT Reason_Id, Reason_Text FROM Reason WHERE Reason_Type = 'Admit' ORDER BY Reason_Text"), "Reason_Id", "Reason_Text");
+        BindList(btnrejectreason, query.Select("SELECT Reason_Id, Reason_Text FROM Reason WHERE Reason_Type = 'Reject' ORDER BY Reason_Text"), "Reason_Id", "Reason_Text");
+    }
+
+    private void ShowReasons(Panel reasons, string script)
+    {
+        panel2.Visible = reasons.Visible = true;
+        ClientScript.RegisterStartupScript(GetType(), "reasons", script, true);
+    }
+
+    private void CloseReasons()
+    {
+        panel2.Visible = panel9.Visible = panel11.Visible = Panel10.Visible = Panel12.Visible = false;
+    }
+
+    private void AddReason(string type, TextBox box, Panel addPanel, Panel reasons, string script)
+    {
+        if (box.Text.Trim() == "")
+        {
+            ShowMessage("Enter the reason");
+        }
+        else
+        {
+            query.Execute("INSERT INTO Reason (Reason_Type, Reason_Text) VALUES (@p0, @p1)", type, box.Text.Trim());
+            box.Text = "";
+            addPanel.Visible = false;
+            BindReasons();
+        }
+        ShowReasons(reasons, script);
+    }
+
+    private void RemoveReason(DropDownList list, Panel reasons, string script)
+    {
+        if (list.SelectedValue == "0")
+        {
+            ShowMessage("Select the reason to delete");
+        }
+        else
+        {
+            query.Execute("DELETE FROM Reason WHERE Reason_Id = @p0", list.SelectedValue);
+            BindReasons();
+        }
+        ShowReasons(reasons, script);
+    }
+
+    private void DecideWithReason(DropDownList list, int status, Panel reasons, string script, string message)
+    {
+        if (list.SelectedValue == "0")
+        {
+            ShowMessage(message);
+            ShowReasons(reasons, script);
+            return;
+        }
+        CloseReasons();
+        SetStatus(status, list.SelectedItem.Text);
+    }
+
+    protected void btnappclick2(object sender, EventArgs e)
+    {
+        if (ChooseTicked())
+        {
+            ShowReasons(panel9, "flg();");
+        }
+    }
+
+    protected void btnadmit_Click(object sender, EventArgs e)
+    {
+        DecideWithReason(ddlreason, 3, panel9, "flg();", "Select the reason for admission");
+    }
+
+    protected void btnreason_click(object sender, EventArgs e)
+    {
+        CloseReasons();
+    }
+
+    protected void btnadd_Click(object sender, EventArgs e)
+    {
+        Panel10.Visible = true;
+        ShowReasons(panel9, "flg();");
+    }
+
+    protected void btnadd1_Click(object sender, EventArgs e)
+    {
+        AddReason("Admit", txtadd, Panel10, panel9, "flg();");
+    }
+
+    protected void btnexit1_Click(object sender, EventArgs e)
+    {
+        Panel10.Visible = false;
+        ShowReasons(panel9, "flg();");
+    }
+
+    protected void btnminus_Click(object sender, EventArgs e)
+    {
+        RemoveReason(ddlreason, panel9, "flg();");
+    }
+
+    protected void btnappreject(object sender, EventArgs e)
+    {
+        if (ChooseTicked())
+        {
+            ShowReasons(panel11, "flg1();");
+        }
+    }
+
+    protected void btnrct_Click(object sender, EventArgs e)
+    {
+        DecideWithReason(btnrejectreason, 9, panel11, "flg1();", "Select the reason for reject");
     }
 
     protected void Interested_Click(object sender, EventArgs e)
+    {
+        CloseReasons();
+        SetStatus(8, null);
+    }
+
+    protected void btnrjt_click(object sender, EventArgs e)
+    {
+        CloseReasons();
+    }
+
+    protected void btnaddrejt_Click(object sender, EventArgs e)
+    {
+        Panel12.Visible = true;
+        ShowReasons(panel11, "flg1();");
+    }
+
+    protected void btnadd1ret_Click(object sender, EventArgs e)
+    {
+        AddReason("Reject", TextBox1, Panel12, panel11, "flg1();");
+    }
+
+    protected void btnexit1rejt_Click(object sender, EventArgs e)
+    {
+        Panel12.Visible = false;
+        ShowReasons(panel11, "flg1();");
+    }
+
+    protected void btnminusrejt_Click(object sender, EventArgs e)
+    {
+        RemoveReason(btnrejectreason, panel11, "flg1();");
+    }
+
+    protected void Cancel_clcik(object sender, EventArgs e)
     {
     }
 
@@ -694,35 +901,7 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
     {
     }
 
-    protected void btnadd1_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnadd1ret_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnadd_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnaddrejt_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnadmit_Click(object sender, EventArgs e)
-    {
-    }
-
     protected void btncancelreport_click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnexit1_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnexit1rejt_Click(object sender, EventArgs e)
     {
     }
 
@@ -730,55 +909,11 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
     {
     }
 
-    protected void btnminus_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnminusrejt_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnrct_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnreason_click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnrjt_click(object sender, EventArgs e)
-    {
-    }
-
     protected void btnunpaidconfirm_clcik(object sender, EventArgs e)
     {
     }
 
-    protected void bttnsaveexitclick(object sender, EventArgs e)
-    {
-    }
-
-    protected void bttnsavekclick(object sender, EventArgs e)
-    {
-    }
-
     protected void btn_calltr_click2(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnappclick(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnappclick1(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnappclick2(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnappreject(object sender, EventArgs e)
     {
     }
 
