@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
 using System.Globalization;
 using FarPoint.Web.Spread;
@@ -645,34 +646,118 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
 
     private static void FillSpread(FpSpread spread, DataTable rows, int tab)
     {
-        List<string> headers = new List<string> { "S.No", "Select", "App No", "Name", "Degree - Dept", "Community", "Total Marks", "Mobile", "View" };
+        List<string> headers = new List<string> { "S.No", "Select", "App No", "Name", "Degree - Dept", "Community", "Total Marks", "Mobile" };
+        if (tab == 1)
+        {
+            headers.Add("Interview");
+        }
+        List<string> commands = new List<string> { "View" };
         SheetView sheet = spread.Sheets[0];
         sheet.RowCount = 0;
-        sheet.ColumnCount = headers.Count;
+        sheet.ColumnCount = headers.Count + commands.Count;
         sheet.RowCount = rows.Rows.Count;
-        for (int column = 0; column < headers.Count; column++)
+        for (int column = 0; column < sheet.ColumnCount; column++)
         {
-            sheet.ColumnHeader.Cells[0, column].Text = headers[column];
+            sheet.ColumnHeader.Cells[0, column].Text = column < headers.Count ? headers[column] : commands[column - headers.Count];
         }
         sheet.Columns[1].Visible = tab < 3;
         for (int row = 0; row < rows.Rows.Count; row++)
         {
             DataRow applicant = rows.Rows[row];
-            string[] texts =
+            List<string> texts = new List<string>
             {
                 (row + 1).ToString(), "", Convert.ToString(applicant["App_FormNo"]), Convert.ToString(applicant["Stud_Name"]),
                 applicant["Course_Name"] + " - " + applicant["Dept_Name"], Convert.ToString(applicant["Community"]),
-                Convert.ToString(applicant["Total_Marks"]), Convert.ToString(applicant["C_Mobile"]), ""
+                Convert.ToString(applicant["Total_Marks"]), Convert.ToString(applicant["C_Mobile"])
             };
-            for (int column = 0; column < texts.Length; column++)
+            if (tab == 1)
+            {
+                texts.Add(applicant["Interview_Date"] is DBNull ? "" : ShowDate(applicant["Interview_Date"]) + " " + applicant["Interview_Time"]);
+            }
+            for (int column = 0; column < texts.Count; column++)
             {
                 sheet.Cells[row, column].Text = texts[column];
+            }
+            for (int command = 0; command < commands.Count; command++)
+            {
+                sheet.Cells[row, headers.Count + command].CellType = new ButtonCellType(commands[command], commands[command]);
             }
             sheet.Cells[row, 1].CellType = new CheckBoxCellType();
             sheet.Cells[row, 1].Value = false;
             sheet.Cells[row, 2].Tag = applicant["App_No"];
-            sheet.Cells[row, 8].CellType = new ButtonCellType("View", "View");
         }
+    }
+
+    private static string ShowDate(object value)
+    {
+        return DateTime.ParseExact(Convert.ToString(value), "yyyy-MM-dd", CultureInfo.InvariantCulture).ToString("dd/MM/yyyy");
+    }
+
+    private DataRow Applicant(string appNo)
+    {
+        return query.Select("SELECT a.*, c.Course_Name, c.Edu_Level, d.Dept_Name FROM Applicant a JOIN Degree g ON g.Degree_Code = a.Degree_Code"
+            + " JOIN Course c ON c.Course_Id = g.Course_Id JOIN Department d ON d.Dept_Code = g.Dept_Code WHERE a.App_No = @p0", appNo).Rows[0];
+    }
+
+    protected void btn_calltr_click2(object sender, EventArgs e)
+    {
+        Div2.Visible = ChooseTicked();
+    }
+
+    protected void Cancel_clcik(object sender, EventArgs e)
+    {
+        Div2.Visible = false;
+    }
+
+    protected void Okay_clcik(object sender, EventArgs e)
+    {
+        string letterDate, interviewDate;
+        decimal amount;
+        try
+        {
+            letterDate = ReadDate(txtPrepDate.Text);
+            interviewDate = ReadDate(Txt_callDate.Text);
+        }
+        catch (ArgumentException error)
+        {
+            ShowMessage(error.Message);
+            return;
+        }
+        if (!decimal.TryParse(txtddAmount.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out amount))
+        {
+            ShowMessage("Enter the DD Amount");
+            return;
+        }
+        string time = ddlIntHr.SelectedItem.Text + ":" + ddlIntMin.SelectedValue + " " + ddlIntMed.SelectedValue;
+        string letters = "";
+        foreach (string appNo in ChosenApplicants)
+        {
+            query.Execute("UPDATE Applicant SET Letter_Date = @p0, Interview_Date = @p1, Interview_Time = @p2, Venue = @p3, DD_Amount = @p4 WHERE App_No = @p5",
+                letterDate, interviewDate, time, txtVenue.Text, amount, appNo);
+            letters += CallLetter(Applicant(appNo));
+        }
+        contentDiv.InnerHtml = letters;
+        contentDiv.Visible = true;
+        Div2.Visible = false;
+        ClientScript.RegisterStartupScript(GetType(), "print", "PrintDiv();", true);
+        LoadActiveList();
+    }
+
+    private static string CallLetter(DataRow applicant)
+    {
+        Func<string, string> field = name => HttpUtility.HtmlEncode(Convert.ToString(applicant[name]));
+        string address = "";
+        foreach (string line in new[] { "C_Address1", "C_Address2", "C_Address3", "C_City", "C_State", "C_PostalCode" })
+        {
+            address += field(line) == "" ? "" : field(line) + "<br />";
+        }
+        return "<div style=\"page-break-after: always; font-family: Book Antiqua;\"><h2 style=\"text-align: center;\">"
+            + HttpUtility.HtmlEncode(ConfigurationManager.AppSettings["CollegeName"]) + "</h2><h3 style=\"text-align: center;\">Call Letter for Interview</h3>"
+            + "<p style=\"text-align: right;\">Date : " + ShowDate(applicant["Letter_Date"]) + "</p><p>To<br />" + field("Stud_Name") + " " + field("Last_Name") + "<br />"
+            + address + "</p><p>Application No : " + field("App_FormNo") + "</p><p>Dear " + field("Stud_Name") + ",</p><p>You are called for an interview for admission to "
+            + field("Course_Name") + " - " + field("Dept_Name") + " on " + ShowDate(applicant["Interview_Date"]) + " at " + field("Interview_Time") + ", venue "
+            + field("Venue") + ". Please bring a Demand Draft for Rs. " + Convert.ToDecimal(applicant["DD_Amount"]).ToString("0.00", CultureInfo.InvariantCulture)
+            + " with you.</p><p style=\"text-align: right;\">Principal</p></div>";
     }
 
     private string[] ChosenApplicants
@@ -885,14 +970,6 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
         RemoveReason(btnrejectreason, panel11, "flg1();");
     }
 
-    protected void Cancel_clcik(object sender, EventArgs e)
-    {
-    }
-
-    protected void Okay_clcik(object sender, EventArgs e)
-    {
-    }
-
     protected void btn_confirm_clcik(object sender, EventArgs e)
     {
     }
@@ -910,10 +987,6 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
     }
 
     protected void btnunpaidconfirm_clcik(object sender, EventArgs e)
-    {
-    }
-
-    protected void btn_calltr_click2(object sender, EventArgs e)
     {
     }
 
