@@ -263,6 +263,10 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
 
     protected void Page_Load(object sender, EventArgs e)
     {
+        if (!panel4.Attributes["Style"].EndsWith("display: none;"))
+        {
+            panel4.Attributes["Style"] += " display: none;";
+        }
         if (!IsPostBack)
         {
             poperrjs.Visible = false;
@@ -990,6 +994,89 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
     {
     }
 
+    protected void FpSpread3_command(object sender, SpreadCommandEventArgs e)
+    {
+        SpreadCommand(FpSpread3, e.CommandName);
+    }
+
+    protected void FpSpread1_command(object sender, SpreadCommandEventArgs e)
+    {
+        SpreadCommand(FpSpread1, e.CommandName);
+    }
+
+    protected void FpSpread2_command(object sender, SpreadCommandEventArgs e)
+    {
+        SpreadCommand(FpSpread2, e.CommandName);
+    }
+
+    protected void FpSpread4_command(object sender, SpreadCommandEventArgs e)
+    {
+        SpreadCommand(FpSpread4, e.CommandName);
+    }
+
+    protected void spreadFeeConfirm_command(object sender, SpreadCommandEventArgs e)
+    {
+        SpreadCommand(spreadFeeConfirm, e.CommandName);
+    }
+
+    private void SpreadCommand(FpSpread spread, string command)
+    {
+        SheetView sheet = spread.Sheets[0];
+        string appNo = Convert.ToString(sheet.Cells[sheet.ActiveRow, 2].Tag);
+        if (command == "View")
+        {
+            ShowDetails(appNo);
+        }
+    }
+
+    private void ShowDetails(string appNo)
+    {
+        DataRow applicant = Applicant(appNo);
+        college_span.InnerText = ConfigurationManager.AppSettings["CollegeName"];
+        dob_span.InnerText = ShowDate(applicant["Dob"]);
+        HtmlGenericControl[] spans =
+        {
+            degree_Span, graduation_span, course_span, applicantname_span, lastname_span, gender_span, parent_span, relationship_span,
+            occupation_span, mothertongue_span, religion_span, nationality_span, commuity_span, Caste_span, sport_span, Co_Curricular_span,
+            caddressline1_span, Addressline2_span, Addressline3_span, city_span, state_span, Country_span, Postelcode_Span, Mobilenumber_Span,
+            Alternatephone_span, emailid_span, std_ist_span, paddressline1_span, paddressline2_span, paddressline3_span, pcity_span, pstate_span,
+            pcountry_span, ppostelcode_span, pmobilenumber_span, palternatephone_span, peamilid_span, pstdisd_span
+        };
+        string[] columns =
+        {
+            "Course_Name", "Edu_Level", "Dept_Name", "Stud_Name", "Last_Name", "Sex", "Parent_Name", "Relationship",
+            "Occupation", "Mother_Tongue", "Religion", "Nationality", "Community", "Caste", "Sport", "Co_Curricular",
+            "C_Address1", "C_Address2", "C_Address3", "C_City", "C_State", "C_Country", "C_PostalCode", "C_Mobile",
+            "C_AltPhone", "C_Email", "C_StdIsd", "P_Address1", "P_Address2", "P_Address3", "P_City", "P_State",
+            "P_Country", "P_PostalCode", "P_Mobile", "P_AltPhone", "P_Email", "P_StdIsd"
+        };
+        for (int i = 0; i < spans.Length; i++)
+        {
+            spans[i].InnerText = Convert.ToString(applicant[columns[i]]);
+        }
+        HtmlGenericControl[] flagSpans = { tamilorigin_span, Ex_service_span, Differentlyable_Span, first_generation_Span, residancerequired_span, ncccadetspan };
+        string[] flags = { "Tamil_Origin", "Ex_Service", "Differently_Abled", "First_Generation", "Residence_Required", "Ncc_Cadet" };
+        for (int i = 0; i < flagSpans.Length; i++)
+        {
+            flagSpans[i].InnerText = Convert.ToInt32(applicant[flags[i]]) == 1 ? "Yes" : "No";
+        }
+        bool postGraduate = Convert.ToString(applicant["Edu_Level"]) == "PG";
+        string marks = "<table border=\"1\" style=\"border-collapse: collapse;\"><tr><th>Subject</th><th>Marks</th><th>Maximum</th></tr>";
+        double total = 0, maximum = 0;
+        foreach (DataRow mark in query.Select("SELECT Subject, Marks, Max_Marks FROM Prev_Marks WHERE App_No = @p0", appNo).Rows)
+        {
+            total += Convert.ToDouble(mark["Marks"]);
+            maximum += Convert.ToDouble(mark["Max_Marks"]);
+            marks += "<tr><td>" + HttpUtility.HtmlEncode(Convert.ToString(mark["Subject"])) + "</td><td>" + mark["Marks"] + "</td><td>" + mark["Max_Marks"] + "</td></tr>";
+        }
+        string totals = "Total : " + total + " / " + maximum + "&nbsp;&nbsp;Percentage : " + (maximum == 0 ? 0 : total * 100 / maximum).ToString("0.00", CultureInfo.InvariantCulture) + " %";
+        ugdiv_verification.InnerHtml = postGraduate ? "" : marks + "</table>";
+        ugtotaldiv.InnerHtml = postGraduate ? "" : totals;
+        pgdiv_verification.InnerHtml = postGraduate ? marks + "</table>" : "";
+        pgtotaldiv.InnerHtml = postGraduate ? totals : "";
+        panel4.Attributes["Style"] = panel4.Attributes["Style"].Replace("display: none;", "");
+    }
+
     protected void cbreport_Change(object sender, EventArgs e)
     {
     }
@@ -999,26 +1086,6 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
     }
 
     protected void grid_Details_DataBound(object sender, EventArgs e)
-    {
-    }
-
-    protected void FpSpread1_command(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
-    {
-    }
-
-    protected void FpSpread2_command(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
-    {
-    }
-
-    protected void FpSpread3_command(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
-    {
-    }
-
-    protected void FpSpread4_command(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
-    {
-    }
-
-    protected void spreadFeeConfirm_command(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
     {
     }
 
