@@ -593,7 +593,8 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
 
     private DataTable Applicants(int status, List<object> args, string filter)
     {
-        DataTable rows = query.Select("SELECT a.*, c.Course_Name, c.Edu_Level, d.Dept_Name" + filter + " AND a.Status = " + Arg(args, status)
+        DataTable rows = query.Select("SELECT a.*, c.Course_Name, c.Edu_Level, d.Dept_Name, (SELECT COALESCE(SUM(f.Total), 0) FROM Fee_Allot f WHERE f.App_No = a.App_No) AS Total_Fee,"
+            + " (SELECT COALESCE(SUM(f.Paid_Amt), 0) FROM Fee_Allot f WHERE f.App_No = a.App_No) AS Paid_Fee" + filter + " AND a.Status = " + Arg(args, status)
             + (rdbtotalwise.Checked ? " ORDER BY a.Total_Marks DESC" : " ORDER BY a.App_FormNo"), args.ToArray());
         int top;
         if (txttop.Text.Trim() != "")
@@ -646,6 +647,14 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
         btnapprove.Visible = tab == 0;
         btn_calltr.Visible = Button2.Visible = tab == 1;
         Button3.Visible = tab == 2;
+        double feePaid = 0;
+        foreach (DataRow row in rows.Rows)
+        {
+            feePaid += Convert.ToInt32(row["Fee_Paid"]) == 1 ? Convert.ToDouble(row["Total_Fee"]) : 0;
+        }
+        lbltotalfeepaid.Text = "Total Fee Paid :";
+        lbltotalfeepaid_value.Text = feePaid.ToString("0.00", CultureInfo.InvariantCulture);
+        lbltotalfeepaid.Visible = lbltotalfeepaid_value.Visible = tab == 4;
     }
 
     private static void FillSpread(FpSpread spread, DataTable rows, int tab)
@@ -655,7 +664,19 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
         {
             headers.Add("Interview");
         }
+        if (tab == 4)
+        {
+            headers.AddRange(new[] { "Total Fee", "Paid Amount", "Balance", "Fee Status" });
+        }
         List<string> commands = new List<string> { "View" };
+        if (tab == 3)
+        {
+            commands.Add("Confirm");
+        }
+        if (tab == 4)
+        {
+            commands.AddRange(new[] { "Details", "Paid", "Unpaid" });
+        }
         SheetView sheet = spread.Sheets[0];
         sheet.RowCount = 0;
         sheet.ColumnCount = headers.Count + commands.Count;
@@ -677,6 +698,11 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
             if (tab == 1)
             {
                 texts.Add(applicant["Interview_Date"] is DBNull ? "" : ShowDate(applicant["Interview_Date"]) + " " + applicant["Interview_Time"]);
+            }
+            if (tab == 4)
+            {
+                double totalFee = Convert.ToDouble(applicant["Total_Fee"]), paidFee = Convert.ToDouble(applicant["Paid_Fee"]);
+                texts.AddRange(new[] { totalFee.ToString("0.00"), paidFee.ToString("0.00"), (totalFee - paidFee).ToString("0.00"), Convert.ToInt32(applicant["Fee_Paid"]) == 1 ? "Paid" : "Unpaid" });
             }
             for (int column = 0; column < texts.Count; column++)
             {
@@ -974,23 +1000,11 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
         RemoveReason(btnrejectreason, panel11, "flg1();");
     }
 
-    protected void btn_confirm_clcik(object sender, EventArgs e)
-    {
-    }
-
     protected void btn_printreport_Click(object sender, EventArgs e)
     {
     }
 
     protected void btncancelreport_click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnfeeconfirm_clcik(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnunpaidconfirm_clcik(object sender, EventArgs e)
     {
     }
 
@@ -1023,9 +1037,63 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
     {
         SheetView sheet = spread.Sheets[0];
         string appNo = Convert.ToString(sheet.Cells[sheet.ActiveRow, 2].Tag);
+        ViewState["Applicant"] = appNo;
         if (command == "View")
         {
             ShowDetails(appNo);
+        }
+        else if (command == "Details")
+        {
+            grid_Details.DataSource = query.Select("SELECT a.App_FormNo AS Roll_No, a.App_FormNo AS Reg_No, a.Stud_Name, c.Course_Name AS Degree, f.Semester AS Textval,"
+                + " f.Semester AS TextCode, f.Header_Id, f.Header_Name, f.Fee_Code, f.Fee_Type, f.Fee_Amount, f.Deduct, f.Total, f.Paid_Amt AS PaidAmt,"
+                + " f.Bal_Amt AS BalAmt, 0 AS ToBePaid, 0 AS Monthly, f.Scholar, f.Caution_Dep AS CautionDep, f.FeeAllot_Pk AS FeeallotPk, 0 AS ChlTaken,"
+                + " '' AS MonwiseMon, '' AS MonwiseYear FROM Fee_Allot f JOIN Applicant a ON a.App_No = f.App_No JOIN Degree g ON g.Degree_Code = a.Degree_Code"
+                + " JOIN Course c ON c.Course_Id = g.Course_Id WHERE f.App_No = @p0 ORDER BY f.Header_Id", appNo);
+            grid_Details.DataBind();
+        }
+        else
+        {
+            string popup = command == "Confirm" ? "showpopup();" : command == "Paid" ? "showfeepopup();" : "showunfeepopup();";
+            ClientScript.RegisterStartupScript(GetType(), "keyword", popup, true);
+        }
+    }
+
+    private void SetChosen(string sql)
+    {
+        query.Execute(sql, ViewState["Applicant"]);
+        LoadActiveList();
+    }
+
+    protected void btn_confirm_clcik(object sender, EventArgs e)
+    {
+        SetChosen("UPDATE Applicant SET Status = 4 WHERE App_No = @p0");
+    }
+
+    protected void btnfeeconfirm_clcik(object sender, EventArgs e)
+    {
+        SetChosen("UPDATE Applicant SET Fee_Paid = 1 WHERE App_No = @p0");
+    }
+
+    protected void btnunpaidconfirm_clcik(object sender, EventArgs e)
+    {
+        SetChosen("UPDATE Applicant SET Fee_Paid = 0 WHERE App_No = @p0");
+    }
+
+    protected void grid_Details_OnRowDataBound(object sender, GridViewRowEventArgs e)
+    {
+        if (e.Row.RowType == DataControlRowType.DataRow && Convert.ToDouble(DataBinder.Eval(e.Row.DataItem, "BalAmt")) == 0)
+        {
+            ((CheckBox)e.Row.FindControl("cb_selectLedger")).Enabled = false;
+            ((TextBox)e.Row.FindControl("txt_tobepaid_amt")).Enabled = false;
+        }
+    }
+
+    protected void grid_Details_DataBound(object sender, EventArgs e)
+    {
+        grid_Details.Visible = grid_Details.Rows.Count > 0;
+        if (grid_Details.Rows.Count == 0)
+        {
+            ShowMessage("No fee is allotted to this applicant");
         }
     }
 
@@ -1082,14 +1150,6 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
     }
 
     protected void ddlreportype_Change(object sender, EventArgs e)
-    {
-    }
-
-    protected void grid_Details_DataBound(object sender, EventArgs e)
-    {
-    }
-
-    protected void grid_Details_OnRowDataBound(object sender, GridViewRowEventArgs e)
     {
     }
 }
