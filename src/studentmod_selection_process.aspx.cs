@@ -1000,14 +1000,6 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
         RemoveReason(btnrejectreason, panel11, "flg1();");
     }
 
-    protected void btn_printreport_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btncancelreport_click(object sender, EventArgs e)
-    {
-    }
-
     protected void FpSpread3_command(object sender, SpreadCommandEventArgs e)
     {
         SpreadCommand(FpSpread3, e.CommandName);
@@ -1147,9 +1139,55 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
 
     protected void cbreport_Change(object sender, EventArgs e)
     {
+        ddlreporttype.Visible = cbreport.Checked;
     }
 
     protected void ddlreportype_Change(object sender, EventArgs e)
     {
+        if (ddlreporttype.SelectedIndex != 1)
+        {
+            return;
+        }
+        DataTable rows;
+        List<object> args = new List<object>();
+        try
+        {
+            rows = query.Select("SELECT a.Community, SUM(CASE WHEN a.Status = 0 THEN 1 ELSE 0 END) AS Applied, SUM(CASE WHEN a.Status = 1 THEN 1 ELSE 0 END) AS ShortListed,"
+                + " SUM(CASE WHEN a.Status = 2 THEN 1 ELSE 0 END) AS Recommended, SUM(CASE WHEN a.Status = 3 THEN 1 ELSE 0 END) AS Admitted"
+                + FilterSql(args) + " AND a.Status IN (0, 1, 2, 3) GROUP BY a.Community ORDER BY a.Community", args.ToArray());
+        }
+        catch (ArgumentException error)
+        {
+            ShowMessage(error.Message);
+            return;
+        }
+        SheetView sheet = FpReport.Sheets[0];
+        sheet.RowCount = 0;
+        sheet.ColumnCount = rows.Columns.Count;
+        sheet.RowCount = rows.Rows.Count;
+        for (int column = 0; column < rows.Columns.Count; column++)
+        {
+            sheet.ColumnHeader.Cells[0, column].Text = rows.Columns[column].ColumnName;
+            for (int row = 0; row < rows.Rows.Count; row++)
+            {
+                sheet.Cells[row, column].Text = Convert.ToString(rows.Rows[row][column]);
+            }
+        }
+        reportnamesapn.InnerText = "Category Wise Report";
+        panelpopup.Visible = reportnamesapn.Visible = true;
+        FpReport.Visible = btn_printreport.Visible = rows.Rows.Count > 0;
+        lblreporterror.Text = "No Records Found";
+        lblreporterror.Visible = rows.Rows.Count == 0;
+    }
+
+    protected void btncancelreport_click(object sender, EventArgs e)
+    {
+        panelpopup.Visible = false;
+    }
+
+    protected void btn_printreport_Click(object sender, EventArgs e)
+    {
+        Printcontrol.Visible = true;
+        Printcontrol.PrintSpread(FpReport, reportnamesapn.InnerText);
     }
 }
