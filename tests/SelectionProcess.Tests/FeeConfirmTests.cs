@@ -15,18 +15,10 @@ namespace SelectionProcess.Tests
             site.ResetDatabase();
         }
 
-        private Browser OpenTab(int tab)
-        {
-            Browser page = SearchTests.OpenBsc(site);
-            page.Click("Button1");
-            page.PostBack(Browser.Prefix + "TabContainer1", tab.ToString());
-            return page;
-        }
-
         [Fact]
         public void ConfirmingAnAdmittedApplicantMovesThemToFeeConfirm()
         {
-            Browser page = OpenTab(3);
+            Browser page = SearchTests.OpenTab(site, 3);
             page.Submit(Browser.Prefix + "FpSpread4$cmd$0,9", "Confirm");
             Assert.Contains("showpopup();", page.Html);
             page.Click("Button4");
@@ -38,7 +30,7 @@ namespace SelectionProcess.Tests
         [Fact]
         public void DetailsListsTheFeeRowsAndLocksAFullyPaidRow()
         {
-            Browser page = OpenTab(4);
+            Browser page = SearchTests.OpenTab(site, 4);
             Assert.Equal(new[] { "17000.00", "15500.00", "1500.00", "Unpaid" }, page.Rows("spreadFeeConfirm")[0].Skip(7).Take(4));
             page.Submit(Browser.Prefix + "spreadFeeConfirm$cmd$0,13", "Details");
             string grid = Regex.Match(page.Html, "<table[^>]*id=\"ctl00_MainContent_grid_Details\".*?</table>", RegexOptions.Singleline).Value;
@@ -54,7 +46,7 @@ namespace SelectionProcess.Tests
         public void AnApplicantWithNoAllotmentGetsTheMessage()
         {
             site.Query("UPDATE Applicant SET Status = 4 WHERE App_No = 7;");
-            Browser page = OpenTab(4);
+            Browser page = SearchTests.OpenTab(site, 4);
             page.Submit(Browser.Prefix + "spreadFeeConfirm$cmd$0,13", "Details");
             Assert.Equal("No fee is allotted to this applicant", page.Inner("errorspan"));
             Assert.False(page.Shows("grid_Details"));
@@ -63,7 +55,7 @@ namespace SelectionProcess.Tests
         [Fact]
         public void PaidAndUnpaidSetTheFeeStatusWithTheTotal()
         {
-            Browser page = OpenTab(4);
+            Browser page = SearchTests.OpenTab(site, 4);
             Assert.Equal("0.00", page.Inner("lbltotalfeepaid_value"));
             page.Submit(Browser.Prefix + "spreadFeeConfirm$cmd$0,14", "Paid");
             Assert.Contains("showfeepopup();", page.Html);

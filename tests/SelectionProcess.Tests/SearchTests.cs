@@ -24,6 +24,14 @@ namespace SelectionProcess.Tests
             return page;
         }
 
+        public static Browser OpenTab(SiteFixture site, int tab)
+        {
+            Browser page = OpenBsc(site);
+            page.Click("Button1");
+            page.PostBack(Browser.Prefix + "TabContainer1", tab.ToString());
+            return page;
+        }
+
         public static List<string> Names(Browser page, string spread)
         {
             return page.Rows(spread).Select(row => row[3]).ToList();

@@ -13,17 +13,6 @@ namespace SelectionProcess.Tests
             site.ResetDatabase();
         }
 
-        private Browser OpenTab(int tab)
-        {
-            Browser page = SearchTests.OpenBsc(site);
-            page.Click("Button1");
-            if (tab > 0)
-            {
-                page.PostBack(Browser.Prefix + "TabContainer1", tab.ToString());
-            }
-            return page;
-        }
-
         private static void TickRow(Browser page, string spread, int row)
         {
             page.Tick(Browser.Prefix + spread + "$" + row + ",1", true);
@@ -32,7 +21,7 @@ namespace SelectionProcess.Tests
         [Fact]
         public void MoveToShortListAsksFirstAndYesMovesNoKeeps()
         {
-            Browser page = OpenTab(0);
+            Browser page = SearchTests.OpenTab(site, 0);
             TickRow(page, "FpSpread3", 0);
             TickRow(page, "FpSpread3", 1);
             page.Click("btnapprove");
@@ -50,7 +39,7 @@ namespace SelectionProcess.Tests
         [Fact]
         public void MoveToRecommendMovesTheShortListed()
         {
-            Browser page = OpenTab(1);
+            Browser page = SearchTests.OpenTab(site, 1);
             TickRow(page, "FpSpread1", 1);
             page.Click("Button2");
             Assert.Equal("Move 1 applicant(s) to Recommend?", page.Inner("Label29"));
@@ -62,7 +51,7 @@ namespace SelectionProcess.Tests
         [Fact]
         public void AdmitNeedsAReasonAndRecordsIt()
         {
-            Browser page = OpenTab(2);
+            Browser page = SearchTests.OpenTab(site, 2);
             TickRow(page, "FpSpread2", 0);
             page.Click("Button3");
             Assert.True(page.Shows("panel9"));
@@ -80,7 +69,7 @@ namespace SelectionProcess.Tests
         [Fact]
         public void AdmissionReasonsAreAddedRefusedWhenEmptyAndDeleted()
         {
-            Browser page = OpenTab(2);
+            Browser page = SearchTests.OpenTab(site, 2);
             TickRow(page, "FpSpread2", 0);
             page.Click("Button3");
             page.Click("btnadd");
@@ -99,7 +88,7 @@ namespace SelectionProcess.Tests
         [Fact]
         public void RejectWithAReasonAndNotInterestedTakeApplicantsOffTheLists()
         {
-            Browser page = OpenTab(0);
+            Browser page = SearchTests.OpenTab(site, 0);
             TickRow(page, "FpSpread3", 0);
             page.Click("Button9");
             Assert.True(page.Shows("panel11"));
@@ -117,7 +106,7 @@ namespace SelectionProcess.Tests
         [Fact]
         public void RejectReasonsAreAddedAndDeleted()
         {
-            Browser page = OpenTab(0);
+            Browser page = SearchTests.OpenTab(site, 0);
             TickRow(page, "FpSpread3", 0);
             page.Click("Button9");
             page.Click("Button13");
@@ -132,7 +121,7 @@ namespace SelectionProcess.Tests
         [Fact]
         public void ActingWithNothingTickedShowsTheMessage()
         {
-            Browser page = OpenTab(0);
+            Browser page = SearchTests.OpenTab(site, 0);
             page.Click("btnapprove");
             Assert.Equal("Select at least one applicant", page.Inner("errorspan"));
             Assert.False(page.Shows("Panel23"));
