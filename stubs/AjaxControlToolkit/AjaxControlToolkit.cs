@@ -84,13 +84,13 @@ namespace AjaxControlToolkit
 
         public PopupControlPopupPosition Position { get; set; }
 
-        protected override void Render(HtmlTextWriter writer)
+        protected override void OnPreRender(EventArgs e)
         {
             Control popup = NamingContainer.FindControl(PopupControlID);
             string popupId = popup == null ? PopupControlID : popup.ClientID;
-            writer.Write("<script type=\"text/javascript\">(function () { var box = document.getElementById('" + TargetClientID
+            ScriptManager.RegisterStartupScript(this, GetType(), ClientID, "(function () { var box = document.getElementById('" + TargetClientID
                 + "'), popup = document.getElementById('" + popupId + "'); if (!box || !popup) return; popup.style.display = 'none';"
-                + " box.onclick = function () { popup.style.display = popup.style.display == 'none' ? 'block' : 'none'; }; })();</script>");
+                + " box.onclick = function () { popup.style.display = popup.style.display == 'none' ? 'block' : 'none'; }; })();", true);
         }
     }
 

@@ -64,6 +64,16 @@ namespace SelectionProcess.Tests
             Html = Send(client.PostAsync(url, Form(fields)).Result);
         }
 
+        public void PartialPostBack(string panel, string target)
+        {
+            fields[Prefix + "ToolkitScriptManager1"] = Prefix + panel + "|" + target;
+            fields["__EVENTTARGET"] = target;
+            fields["__EVENTARGUMENT"] = "";
+            HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post, url) { Content = Form(fields) };
+            request.Headers.Add("X-MicrosoftAjax", "Delta=true");
+            Html = Send(client.SendAsync(request).Result);
+        }
+
         public void Submit(string name, string value)
         {
             fields["__EVENTTARGET"] = "";
