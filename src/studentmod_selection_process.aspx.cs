@@ -743,6 +743,7 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
     {
         string letterDate, interviewDate;
         decimal amount;
+        Div2.Visible = false;
         try
         {
             letterDate = ReadDate(txtPrepDate.Text);
@@ -768,7 +769,6 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
         }
         contentDiv.InnerHtml = letters;
         contentDiv.Visible = true;
-        Div2.Visible = false;
         ClientScript.RegisterStartupScript(GetType(), "print", "PrintDiv();", true);
         LoadActiveList();
     }

@@ -60,6 +60,7 @@ namespace SelectionProcess.Tests
             page.Set("txtddAmount", "250");
             page.Click("Button7");
             Assert.Equal("Enter the date as dd/MM/yyyy", page.Inner("errorspan"));
+            Assert.False(page.Shows("Div2"));
             Assert.Equal("", site.Query("SELECT Interview_Date FROM Applicant WHERE App_No = 4;"));
         }
 
