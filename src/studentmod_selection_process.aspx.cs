@@ -599,7 +599,7 @@ public partial class StudentMod_Selection_Process : System.Web.UI.Page
         int top;
         if (txttop.Text.Trim() != "")
         {
-            if (!int.TryParse(txttop.Text.Trim(), out top))
+            if (!int.TryParse(txttop.Text.Trim(), NumberStyles.None, CultureInfo.InvariantCulture, out top))
             {
                 throw new ArgumentException("Enter a number for Top");
             }

@@ -130,6 +130,7 @@ namespace SelectionProcess.Tests
         [InlineData("", "", "Select the Degree")]
         [InlineData("TextBox2", "31/31/2026", "Enter the date as dd/MM/yyyy")]
         [InlineData("txttop", "two", "Enter a number for Top")]
+        [InlineData("txttop", "-1", "Enter a number for Top")]
         public void BadSearchShowsTheMessageAndOkayClosesIt(string field, string value, string message)
         {
             Browser page = field == "" ? new Browser(site) : OpenBsc(site);

@@ -110,6 +110,7 @@ namespace SelectionProcess.Tests
             TickRow(page, "FpSpread3", 0);
             page.Click("Button9");
             page.Click("Button13");
+            Assert.Contains("getElementById('ctl00_MainContent_TextBox1')", page.Html);
             page.Set("TextBox1", "Fake Certificate");
             page.Click("Button16");
             Assert.Contains("Fake Certificate", page.Options("btnrejectreason"));

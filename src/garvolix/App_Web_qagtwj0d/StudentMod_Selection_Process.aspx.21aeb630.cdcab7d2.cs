@@ -131,7 +131,7 @@ namespace ASP {
             this.FilteredTextBoxExtender1 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender1";
-            @__ctrl.TargetControlID = "txtadd";
+            @__ctrl.TargetControlID = "TextBox1";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = "  ";
             return @__ctrl;
