@@ -13,8 +13,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Data.SqlClient;
 using System.Net.Mail;
 using System.Net.Mime;
-using System.Web.UI;
-using System.Web.UI.WebControls;
 using System.Net.NetworkInformation;
 using QueryStatementClass = Statement;
 
