@@ -39,11 +39,9 @@ namespace ASP
             ((IAttributeAccessor)panel).SetAttribute("Style", "position: absolute;");
             IParserAccessor parser = panel;
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                        "));
-            CheckBox selectAll = __BuildControlcb_BoardUniv();
-            parser.AddParsedSubObject(selectAll);
+            parser.AddParsedSubObject(__BuildControlcb_BoardUniv());
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                        "));
-            CheckBoxList list = __BuildControlcbl_BoardUniv();
-            parser.AddParsedSubObject(list);
+            parser.AddParsedSubObject(__BuildControlcbl_BoardUniv());
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                    "));
             return panel;
         }
@@ -134,11 +132,9 @@ namespace ASP
             ((IAttributeAccessor)panel).SetAttribute("Style", "position: absolute;");
             IParserAccessor parser = panel;
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                        "));
-            CheckBox selectAll = __BuildControlcbAttempt();
-            parser.AddParsedSubObject(selectAll);
+            parser.AddParsedSubObject(__BuildControlcbAttempt());
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                        "));
-            CheckBoxList list = __BuildControlcblAttempt();
-            parser.AddParsedSubObject(list);
+            parser.AddParsedSubObject(__BuildControlcblAttempt());
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                    "));
             return panel;
         }
@@ -231,11 +227,9 @@ namespace ASP
             ((IAttributeAccessor)panel).SetAttribute("Style", "position: absolute;");
             IParserAccessor parser = panel;
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                                "));
-            CheckBox selectAll = __BuildControlcb_comm();
-            parser.AddParsedSubObject(selectAll);
+            parser.AddParsedSubObject(__BuildControlcb_comm());
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                                "));
-            CheckBoxList list = __BuildControlcbl_comm();
-            parser.AddParsedSubObject(list);
+            parser.AddParsedSubObject(__BuildControlcbl_comm());
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                            "));
             return panel;
         }
@@ -257,14 +251,11 @@ namespace ASP
         {
             IParserAccessor parser = container;
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                            "));
-            TextBox mediumTextBox = __BuildControltxt_comm();
-            parser.AddParsedSubObject(mediumTextBox);
+            parser.AddParsedSubObject(__BuildControltxt_comm());
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                            "));
-            Panel mediumPanel = __BuildControlPanel8();
-            parser.AddParsedSubObject(mediumPanel);
+            parser.AddParsedSubObject(__BuildControlPanel8());
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                            "));
-            PopupControlExtender mediumExtender = __BuildControlPopupControlExtender8();
-            parser.AddParsedSubObject(mediumExtender);
+            parser.AddParsedSubObject(__BuildControlPopupControlExtender8());
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                        "));
         }
 
@@ -295,52 +286,38 @@ namespace ASP
             cell.ColSpan = 7;
             IParserAccessor parser = cell;
             parser.AddParsedSubObject(CreateResourceBasedLiteralControl(23429, 538, true));
-            Label religionLabel = __BuildControllbl_religion();
-            parser.AddParsedSubObject(religionLabel);
+            parser.AddParsedSubObject(__BuildControllbl_religion());
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                </td>\r\n                                                <td>\r\n                                                    "));
-            UpdatePanel religionUpdatePanel = __BuildControlUpdatePanel7();
-            parser.AddParsedSubObject(religionUpdatePanel);
+            parser.AddParsedSubObject(__BuildControlUpdatePanel7());
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                </td>\r\n                                                <td>\r\n                                                    "));
-            Label boardLabel = __BuildControlLabel8();
-            parser.AddParsedSubObject(boardLabel);
+            parser.AddParsedSubObject(__BuildControlLabel8());
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                </td>\r\n                                                <td>\r\n                                                    "));
-            TextBox boardTextBox = __BuildControltxtBoardUniv();
-            parser.AddParsedSubObject(boardTextBox);
+            parser.AddParsedSubObject(__BuildControltxtBoardUniv());
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                    "));
-            Panel boardPanel = __BuildControlpnlBoardUniv();
-            parser.AddParsedSubObject(boardPanel);
+            parser.AddParsedSubObject(__BuildControlpnlBoardUniv());
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                    "));
-            PopupControlExtender boardExtender = __BuildControlpceBoardUniv();
-            parser.AddParsedSubObject(boardExtender);
+            parser.AddParsedSubObject(__BuildControlpceBoardUniv());
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                </td>\r\n                                                <td>\r\n                                                    "));
-            Label attemptLabel = __BuildControlLabel9();
-            parser.AddParsedSubObject(attemptLabel);
+            parser.AddParsedSubObject(__BuildControlLabel9());
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                </td>\r\n                                                <td>\r\n                                                    "));
-            TextBox attemptTextBox = __BuildControltxtAttempt();
-            parser.AddParsedSubObject(attemptTextBox);
+            parser.AddParsedSubObject(__BuildControltxtAttempt());
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                    "));
-            Panel attemptPanel = __BuildControlpnlAttempt();
-            parser.AddParsedSubObject(attemptPanel);
+            parser.AddParsedSubObject(__BuildControlpnlAttempt());
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                    "));
-            PopupControlExtender attemptExtender = __BuildControlpceAttempt();
-            parser.AddParsedSubObject(attemptExtender);
+            parser.AddParsedSubObject(__BuildControlpceAttempt());
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                </td>\r\n                                                <td>\r\n                                                    "));
-            Label mediumLabel = __BuildControllbl_comm();
-            parser.AddParsedSubObject(mediumLabel);
+            parser.AddParsedSubObject(__BuildControllbl_comm());
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                </td>\r\n                                                <td>\r\n                                                    "));
-            UpdatePanel mediumUpdatePanel = __BuildControlUpdatePanel8();
-            parser.AddParsedSubObject(mediumUpdatePanel);
+            parser.AddParsedSubObject(__BuildControlUpdatePanel8());
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                </td>\r\n                                                <td>\r\n                                                    "));
-            CheckBox vocationalCheckBox = __BuildControlcb_voc();
-            parser.AddParsedSubObject(vocationalCheckBox);
+            parser.AddParsedSubObject(__BuildControlcb_voc());
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                </td>\r\n                                            </tr>\r\n                                        </table>\r\n                                    "));
             return cell;
         }
 
         private void __BuildControl__control120(HtmlTableCellCollection cells)
         {
-            HtmlTableCell cell = __BuildControl__control121();
-            cells.Add(cell);
+            cells.Add(__BuildControl__control121());
         }
 
         private HtmlTableRow __BuildControl__control119()
@@ -549,10 +526,8 @@ namespace ASP
 
         private void __BuildControl__control127(ListItemCollection items)
         {
-            ListItem selectItem = __BuildControl__control128();
-            items.Add(selectItem);
-            ListItem categoryItem = __BuildControl__control129();
-            items.Add(categoryItem);
+            items.Add(__BuildControl__control128());
+            items.Add(__BuildControl__control129());
         }
 
         private DropDownList __BuildControlddlreporttype()
@@ -580,11 +555,9 @@ namespace ASP
             div.Visible = false;
             IParserAccessor parser = div;
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                        "));
-            CheckBox reportCheckBox = __BuildControlcbreport();
-            parser.AddParsedSubObject(reportCheckBox);
+            parser.AddParsedSubObject(__BuildControlcbreport());
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                        "));
-            DropDownList reportTypeList = __BuildControlddlreporttype();
-            parser.AddParsedSubObject(reportTypeList);
+            parser.AddParsedSubObject(__BuildControlddlreporttype());
             parser.AddParsedSubObject(new LiteralControl("\r\n                                                    "));
             return div;
         }

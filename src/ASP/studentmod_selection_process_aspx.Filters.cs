@@ -10,12 +10,7 @@ namespace ASP
     {
         #region degree, department and show row
 
-        private static void AddDegreeSelectItem(ListItemCollection items)
-        {
-            items.Add(new ListItem { Value = "0", Text = "--Select--" });
-        }
-
-        private static void AddDeptSelectItem(ListItemCollection items)
+        private static void AddSelectItem(ListItemCollection items)
         {
             items.Add(new ListItem { Value = "0", Text = "--Select--" });
         }
@@ -31,7 +26,7 @@ namespace ASP
             degreeList.Font.Size = FontUnit.Medium;
             degreeList.Width = Unit.Pixel(78);
             degreeList.AutoPostBack = true;
-            AddDegreeSelectItem(degreeList.Items);
+            AddSelectItem(degreeList.Items);
             degreeList.SelectedIndexChanged += ddldegreeselected;
             return degreeList;
         }
@@ -69,7 +64,7 @@ namespace ASP
             deptList.Font.Size = FontUnit.Medium;
             deptList.Width = Unit.Pixel(190);
             deptList.AutoPostBack = true;
-            AddDeptSelectItem(deptList.Items);
+            AddSelectItem(deptList.Items);
             deptList.SelectedIndexChanged += ddldept_Change;
             return deptList;
         }

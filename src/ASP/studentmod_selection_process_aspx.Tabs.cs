@@ -292,7 +292,7 @@ namespace ASP
 
         private HtmlTableCell __BuildControl__control102()
         {
-            return BuildCell(BuildBatchCaption, CellIndent + "\r\n                                        ", BuildBatchValue);
+            return BuildCell(BuildBatchCaption, CellIndent + CellIndent, BuildBatchValue);
         }
 
         private Control BuildTypeCaption()
